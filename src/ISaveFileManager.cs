@@ -234,7 +234,33 @@ public class ISaveFileManager : Il2CppObjectBase
 
 	private static readonly IntPtr NativeMethodInfoPtr_GetFiles_Public_Abstract_Virtual_New_Il2CppStringArray_String_String_SearchOption_0;
 
+	public unsafe virtual Il2CppStringArray GetFiles(string path, string pattern, SearchOption searchOption)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr exc = default;
+		IntPtr* args = stackalloc IntPtr[3];
+		args[0] = IL2CPP.ManagedStringToIl2Cpp(path);
+		args[1] = IL2CPP.ManagedStringToIl2Cpp(pattern);
+		// The option is a value type, so its slot holds a pointer to the value rather than an object.
+		args[2] = (IntPtr)(&searchOption);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetFiles_Public_Abstract_Virtual_New_Il2CppStringArray_String_String_SearchOption_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppStringArray>(intPtr);
+	}
+
 	private static readonly IntPtr NativeMethodInfoPtr_DeleteDirectory_Public_Abstract_Virtual_New_Void_String_Boolean_0;
+
+	public unsafe virtual void DeleteDirectory(string path, bool recursive)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr exc = default;
+		IntPtr* args = stackalloc IntPtr[2];
+		args[0] = IL2CPP.ManagedStringToIl2Cpp(path);
+		// The flag goes as a pointer to the value, like every value-type argument.
+		args[1] = (IntPtr)(&recursive);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_DeleteDirectory_Public_Abstract_Virtual_New_Void_String_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
 
 	private static readonly IntPtr NativeMethodInfoPtr_MoveDirectory_Public_Abstract_Virtual_New_Void_String_String_0;
 
@@ -357,6 +383,19 @@ public class ISaveFileManager : Il2CppObjectBase
 	}
 
 	private static readonly IntPtr NativeMethodInfoPtr_Open_Public_Abstract_Virtual_New_Stream_String_FileMode_0;
+
+	public unsafe virtual Stream Open(string fileName, FileMode mode)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr exc = default;
+		IntPtr* args = stackalloc IntPtr[2];
+		args[0] = IL2CPP.ManagedStringToIl2Cpp(fileName);
+		// The mode is a value type, so its slot holds a pointer to the value.
+		args[1] = (IntPtr)(&mode);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Open_Public_Abstract_Virtual_New_Stream_String_FileMode_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Stream>(intPtr);
+	}
 
 	private static readonly IntPtr NativeMethodInfoPtr_Copy_Public_Abstract_Virtual_New_Void_String_String_0;
 

@@ -424,6 +424,46 @@ public class SaveFile : Il2CppSystem.Object
 	}
 
 	/// <summary>
+	/// Filtered listing that also searches subfolders when searchOption says so; the option is a value,
+	/// so its slot holds a pointer to it.
+	/// </summary>
+	public unsafe static Il2CppStringArray GetFiles(string path, string pattern, SearchOption searchOption)
+	{
+		nint* ptr = stackalloc nint[3];
+		*ptr = IL2CPP.ManagedStringToIl2Cpp(path);
+		ptr[1] = IL2CPP.ManagedStringToIl2Cpp(pattern);
+		ptr[2] = (nint)(&searchOption);
+		nint exc = default(nint);
+		nint returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetFiles_Public_Static_Il2CppStringArray_String_String_SearchOption_0, 0, (void**)ptr, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		nint objectPtr = returnValue;
+		Il2CppStringArray result;
+		if (objectPtr != 0)
+		{
+			result = Il2CppObjectPool.Get<Il2CppStringArray>(objectPtr);
+		}
+		else
+		{
+			result = null;
+		}
+		return result;
+	}
+
+	/// <summary>
+	/// Deletes the folder at path; unless recursive is set, the native storage refuses one that is not
+	/// empty.
+	/// </summary>
+	public unsafe static void DeleteDirectory(string path, bool recursive)
+	{
+		nint* ptr = stackalloc nint[2];
+		*ptr = IL2CPP.ManagedStringToIl2Cpp(path);
+		ptr[1] = (nint)(&recursive);
+		nint exc = default(nint);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DeleteDirectory_Public_Static_Void_String_Boolean_0, 0, (void**)ptr, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	/// <summary>
 	/// Source path in the first slot and destination in the second; reversing them moves in the
 	/// opposite direction.
 	/// </summary>
@@ -573,6 +613,30 @@ public class SaveFile : Il2CppSystem.Object
 		arg = IL2CPP.ManagedStringToIl2Cpp(fileName);
 		nint exc = default(nint);
 		nint returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OpenRead_Public_Static_Stream_String_0, 0, (void**)(&arg), ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		nint objectPtr = returnValue;
+		Il2CppSystem.IO.Stream result;
+		if (objectPtr != 0)
+		{
+			result = Il2CppObjectPool.Get<Il2CppSystem.IO.Stream>(objectPtr);
+		}
+		else
+		{
+			result = null;
+		}
+		return result;
+	}
+
+	/// <summary>
+	/// Returns a native stream for the named file opened in the given mode, or null.
+	/// </summary>
+	public unsafe static Il2CppSystem.IO.Stream Open(string fileName, FileMode mode)
+	{
+		nint* ptr = stackalloc nint[2];
+		*ptr = IL2CPP.ManagedStringToIl2Cpp(fileName);
+		ptr[1] = (nint)(&mode);
+		nint exc = default(nint);
+		nint returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Open_Public_Static_Stream_String_FileMode_0, 0, (void**)ptr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		nint objectPtr = returnValue;
 		Il2CppSystem.IO.Stream result;
