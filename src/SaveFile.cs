@@ -93,7 +93,7 @@ public class SaveFile : Il2CppSystem.Object
 			nint arg;
 			// The native field holds an object pointer; it is copied into arg, and zero is treated
 			// as "no manager set".
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_SaveFileManager, (void*)(&arg));
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_SaveFileManager, &arg);
 			nint pointer = arg;
 			if (pointer != 0)
 			{
@@ -108,7 +108,7 @@ public class SaveFile : Il2CppSystem.Object
 			// This writes the static field directly and runs no native logic, unlike
 			// SetSaveFileManager, which invokes the native method and whatever it does on
 			// assignment.
-			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_SaveFileManager, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_SaveFileManager, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 	/// <summary>
@@ -128,7 +128,7 @@ public class SaveFile : Il2CppSystem.Object
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The result comes back boxed even for a bool, so it is unboxed and the first byte is
 			// read as the value.
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(returnValue);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(returnValue);
 		}
 	}
 
@@ -141,7 +141,7 @@ public class SaveFile : Il2CppSystem.Object
 	public unsafe static void SetSaveFileManager(ISaveFileManager manager)
 	{
 		nint arg = default(nint);
-		arg = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)manager);
+		arg = IL2CPP.Il2CppObjectBaseToPtr(manager);
 		nint exc = default(nint);
 		// A static call takes 0 as the instance, and the arguments go as an array of pointers;
 		// &arg serves as a one-element array here.
@@ -161,7 +161,7 @@ public class SaveFile : Il2CppSystem.Object
 			nint exc = default(nint);
 			nint returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsBusy_Public_Static_get_Boolean_0, 0, null, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(returnValue);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(returnValue);
 		}
 	}
 
@@ -177,7 +177,7 @@ public class SaveFile : Il2CppSystem.Object
 			nint exc = default(nint);
 			nint returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsMounted_Public_Static_get_Boolean_0, 0, null, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(returnValue);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(returnValue);
 		}
 	}
 
@@ -195,7 +195,7 @@ public class SaveFile : Il2CppSystem.Object
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The unboxed bytes are reinterpreted directly as this DateTime type, so its memory layout
 		// must match the native struct's or the time read back is garbage.
-		return *(DateTime*)(void*)IL2CPP.il2cpp_object_unbox(returnValue);
+		return *(DateTime*)IL2CPP.il2cpp_object_unbox(returnValue);
 	}
 
 	/// <summary>
@@ -210,7 +210,7 @@ public class SaveFile : Il2CppSystem.Object
 		nint exc = default(nint);
 		nint returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetLastWriteTime_Public_Static_DateTime_String_0, 0, (void**)(&arg), ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return *(DateTime*)(void*)IL2CPP.il2cpp_object_unbox(returnValue);
+		return *(DateTime*)IL2CPP.il2cpp_object_unbox(returnValue);
 	}
 
 	/// <summary>
@@ -239,7 +239,7 @@ public class SaveFile : Il2CppSystem.Object
 		nint exc = default(nint);
 		nint returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Exists_Public_Static_Boolean_String_0, 0, (void**)(&arg), ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(returnValue);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(returnValue);
 	}
 
 	/// <summary>
@@ -280,9 +280,7 @@ public class SaveFile : Il2CppSystem.Object
 		// the memory stream. Swapping them passes a string where an object is expected.
 		nint* ptr = stackalloc nint[2];
 		*ptr = IL2CPP.ManagedStringToIl2Cpp(fileName);
-		// The cast through object is needed because the parameter type is only convertible to
-		// Il2CppObjectBase at run time.
-		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)memoryStream);
+		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(memoryStream);
 		nint exc = default(nint);
 		nint returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateWithExternalBuffer_Public_Static_Stream_String_MemoryStream_0, 0, (void**)ptr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -333,7 +331,7 @@ public class SaveFile : Il2CppSystem.Object
 		nint exc = default(nint);
 		nint returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DirectoryExists_Public_Static_Boolean_String_0, 0, (void**)(&arg), ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(returnValue);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(returnValue);
 	}
 
 	[CallerCount(15)]
