@@ -94,12 +94,11 @@ public class SaveFile : Il2CppSystem.Object
 			// The native field holds an object pointer; it is copied into arg, and zero is treated
 			// as "no manager set".
 			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_SaveFileManager, &arg);
-			nint pointer = arg;
-			if (pointer != 0)
+			if (arg != 0)
 			{
 				// The pool hands back a managed wrapper for the native object at this pointer, so
 				// callers get a usable interface instead of a raw address.
-				return Il2CppObjectPool.Get<ISaveFileManager>(pointer);
+				return Il2CppObjectPool.Get<ISaveFileManager>(arg);
 			}
 			return null;
 		}
@@ -256,11 +255,10 @@ public class SaveFile : Il2CppSystem.Object
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// A zero pointer means the native method returned null; it maps to a managed null instead
 		// of a wrapper around address zero.
-		nint objectPtr = returnValue;
 		Il2CppSystem.IO.Stream result;
-		if (objectPtr != 0)
+		if (returnValue != 0)
 		{
-			result = Il2CppObjectPool.Get<Il2CppSystem.IO.Stream>(objectPtr);
+			result = Il2CppObjectPool.Get<Il2CppSystem.IO.Stream>(returnValue);
 		}
 		else
 		{
@@ -284,11 +282,10 @@ public class SaveFile : Il2CppSystem.Object
 		nint exc = default(nint);
 		nint returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateWithExternalBuffer_Public_Static_Stream_String_MemoryStream_0, 0, (void**)ptr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		nint objectPtr = returnValue;
 		Il2CppSystem.IO.Stream result;
-		if (objectPtr != 0)
+		if (returnValue != 0)
 		{
-			result = Il2CppObjectPool.Get<Il2CppSystem.IO.Stream>(objectPtr);
+			result = Il2CppObjectPool.Get<Il2CppSystem.IO.Stream>(returnValue);
 		}
 		else
 		{
@@ -309,11 +306,10 @@ public class SaveFile : Il2CppSystem.Object
 		nint exc = default(nint);
 		nint returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInfo_Public_Static_FileInfo_String_0, 0, (void**)(&arg), ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		nint objectPtr = returnValue;
 		FileInfo result;
-		if (objectPtr != 0)
+		if (returnValue != 0)
 		{
-			result = Il2CppObjectPool.Get<FileInfo>(objectPtr);
+			result = Il2CppObjectPool.Get<FileInfo>(returnValue);
 		}
 		else
 		{
@@ -357,11 +353,10 @@ public class SaveFile : Il2CppSystem.Object
 		nint exc = default(nint);
 		nint returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetDirectories_Public_Static_Il2CppStringArray_String_0, 0, (void**)(&arg), ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		nint objectPtr = returnValue;
 		Il2CppStringArray result;
-		if (objectPtr != 0)
+		if (returnValue != 0)
 		{
-			result = Il2CppObjectPool.Get<Il2CppStringArray>(objectPtr);
+			result = Il2CppObjectPool.Get<Il2CppStringArray>(returnValue);
 		}
 		else
 		{
@@ -382,11 +377,10 @@ public class SaveFile : Il2CppSystem.Object
 		nint exc = default(nint);
 		nint returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetFiles_Public_Static_Il2CppStringArray_String_0, 0, (void**)(&arg), ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		nint objectPtr = returnValue;
 		Il2CppStringArray result;
-		if (objectPtr != 0)
+		if (returnValue != 0)
 		{
-			result = Il2CppObjectPool.Get<Il2CppStringArray>(objectPtr);
+			result = Il2CppObjectPool.Get<Il2CppStringArray>(returnValue);
 		}
 		else
 		{
@@ -408,11 +402,10 @@ public class SaveFile : Il2CppSystem.Object
 		nint exc = default(nint);
 		nint returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetFiles_Public_Static_Il2CppStringArray_String_String_0, 0, (void**)ptr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		nint objectPtr = returnValue;
 		Il2CppStringArray result;
-		if (objectPtr != 0)
+		if (returnValue != 0)
 		{
-			result = Il2CppObjectPool.Get<Il2CppStringArray>(objectPtr);
+			result = Il2CppObjectPool.Get<Il2CppStringArray>(returnValue);
 		}
 		else
 		{
@@ -434,11 +427,10 @@ public class SaveFile : Il2CppSystem.Object
 		nint exc = default(nint);
 		nint returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetFiles_Public_Static_Il2CppStringArray_String_String_SearchOption_0, 0, (void**)ptr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		nint objectPtr = returnValue;
 		Il2CppStringArray result;
-		if (objectPtr != 0)
+		if (returnValue != 0)
 		{
-			result = Il2CppObjectPool.Get<Il2CppStringArray>(objectPtr);
+			result = Il2CppObjectPool.Get<Il2CppStringArray>(returnValue);
 		}
 		else
 		{
@@ -490,11 +482,10 @@ public class SaveFile : Il2CppSystem.Object
 		nint exc = default(nint);
 		nint returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReadAllBytes_Public_Static_Il2CppStructArray_1_Byte_String_0, 0, (void**)(&arg), ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		nint objectPtr = returnValue;
 		Il2CppStructArray<byte> result;
-		if (objectPtr != 0)
+		if (returnValue != 0)
 		{
-			result = Il2CppObjectPool.Get<Il2CppStructArray<byte>>(objectPtr);
+			result = Il2CppObjectPool.Get<Il2CppStructArray<byte>>(returnValue);
 		}
 		else
 		{
@@ -532,11 +523,10 @@ public class SaveFile : Il2CppSystem.Object
 		nint exc = default(nint);
 		nint returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReadAllLines_Public_Static_Il2CppStringArray_String_0, 0, (void**)(&arg), ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		nint objectPtr = returnValue;
 		Il2CppStringArray result;
-		if (objectPtr != 0)
+		if (returnValue != 0)
 		{
-			result = Il2CppObjectPool.Get<Il2CppStringArray>(objectPtr);
+			result = Il2CppObjectPool.Get<Il2CppStringArray>(returnValue);
 		}
 		else
 		{
@@ -587,11 +577,10 @@ public class SaveFile : Il2CppSystem.Object
 		nint exc = default(nint);
 		nint returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateText_Public_Static_StreamWriter_String_0, 0, (void**)(&arg), ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		nint objectPtr = returnValue;
 		StreamWriter result;
-		if (objectPtr != 0)
+		if (returnValue != 0)
 		{
-			result = Il2CppObjectPool.Get<StreamWriter>(objectPtr);
+			result = Il2CppObjectPool.Get<StreamWriter>(returnValue);
 		}
 		else
 		{
@@ -612,11 +601,10 @@ public class SaveFile : Il2CppSystem.Object
 		nint exc = default(nint);
 		nint returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OpenRead_Public_Static_Stream_String_0, 0, (void**)(&arg), ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		nint objectPtr = returnValue;
 		Il2CppSystem.IO.Stream result;
-		if (objectPtr != 0)
+		if (returnValue != 0)
 		{
-			result = Il2CppObjectPool.Get<Il2CppSystem.IO.Stream>(objectPtr);
+			result = Il2CppObjectPool.Get<Il2CppSystem.IO.Stream>(returnValue);
 		}
 		else
 		{
@@ -636,11 +624,10 @@ public class SaveFile : Il2CppSystem.Object
 		nint exc = default(nint);
 		nint returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Open_Public_Static_Stream_String_FileMode_0, 0, (void**)ptr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		nint objectPtr = returnValue;
 		Il2CppSystem.IO.Stream result;
-		if (objectPtr != 0)
+		if (returnValue != 0)
 		{
-			result = Il2CppObjectPool.Get<Il2CppSystem.IO.Stream>(objectPtr);
+			result = Il2CppObjectPool.Get<Il2CppSystem.IO.Stream>(returnValue);
 		}
 		else
 		{
