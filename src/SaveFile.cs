@@ -139,8 +139,7 @@ public class SaveFile : Il2CppSystem.Object
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 2437754, XrefRangeEnd = 2437774, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe static void SetSaveFileManager(ISaveFileManager manager)
 	{
-		nint arg = default(nint);
-		arg = IL2CPP.Il2CppObjectBaseToPtr(manager);
+		nint arg = IL2CPP.Il2CppObjectBaseToPtr(manager);
 		nint exc = default(nint);
 		// A static call takes 0 as the instance, and the arguments go as an array of pointers;
 		// &arg serves as a one-element array here.
@@ -187,8 +186,7 @@ public class SaveFile : Il2CppSystem.Object
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 2437780, XrefRangeEnd = 2437785, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe static DateTime GetCreationTime(string fileName)
 	{
-		nint arg = default(nint);
-		arg = IL2CPP.ManagedStringToIl2Cpp(fileName);
+		nint arg = IL2CPP.ManagedStringToIl2Cpp(fileName);
 		nint exc = default(nint);
 		nint returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetCreationTime_Public_Static_DateTime_String_0, 0, (void**)(&arg), ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -204,8 +202,7 @@ public class SaveFile : Il2CppSystem.Object
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 2437785, XrefRangeEnd = 2437790, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe static DateTime GetLastWriteTime(string fileName)
 	{
-		nint arg = default(nint);
-		arg = IL2CPP.ManagedStringToIl2Cpp(fileName);
+		nint arg = IL2CPP.ManagedStringToIl2Cpp(fileName);
 		nint exc = default(nint);
 		nint returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetLastWriteTime_Public_Static_DateTime_String_0, 0, (void**)(&arg), ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -219,8 +216,7 @@ public class SaveFile : Il2CppSystem.Object
 	[CachedScanResults(RefRangeStart = 2437796, RefRangeEnd = 2437804, XrefRangeStart = 2437790, XrefRangeEnd = 2437796, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe static void Delete(string fileName)
 	{
-		nint arg = default(nint);
-		arg = IL2CPP.ManagedStringToIl2Cpp(fileName);
+		nint arg = IL2CPP.ManagedStringToIl2Cpp(fileName);
 		nint exc = default(nint);
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Delete_Public_Static_Void_String_0, 0, (void**)(&arg), ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -233,8 +229,7 @@ public class SaveFile : Il2CppSystem.Object
 	[CachedScanResults(RefRangeStart = 2437810, RefRangeEnd = 2437847, XrefRangeStart = 2437804, XrefRangeEnd = 2437810, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe static bool Exists(string fileName)
 	{
-		nint arg = default(nint);
-		arg = IL2CPP.ManagedStringToIl2Cpp(fileName);
+		nint arg = IL2CPP.ManagedStringToIl2Cpp(fileName);
 		nint exc = default(nint);
 		nint returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Exists_Public_Static_Boolean_String_0, 0, (void**)(&arg), ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -248,8 +243,7 @@ public class SaveFile : Il2CppSystem.Object
 	[CachedScanResults(RefRangeStart = 2437852, RefRangeEnd = 2437855, XrefRangeStart = 2437847, XrefRangeEnd = 2437852, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe static Il2CppSystem.IO.Stream Create(string fileName)
 	{
-		nint arg = default(nint);
-		arg = IL2CPP.ManagedStringToIl2Cpp(fileName);
+		nint arg = IL2CPP.ManagedStringToIl2Cpp(fileName);
 		nint exc = default(nint);
 		nint returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Create_Public_Static_Stream_String_0, 0, (void**)(&arg), ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -301,8 +295,7 @@ public class SaveFile : Il2CppSystem.Object
 	[CachedScanResults(RefRangeStart = 2437869, RefRangeEnd = 2437873, XrefRangeStart = 2437862, XrefRangeEnd = 2437869, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe static FileInfo GetInfo(string fileName)
 	{
-		nint arg = default(nint);
-		arg = IL2CPP.ManagedStringToIl2Cpp(fileName);
+		nint arg = IL2CPP.ManagedStringToIl2Cpp(fileName);
 		nint exc = default(nint);
 		nint returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInfo_Public_Static_FileInfo_String_0, 0, (void**)(&arg), ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -322,8 +315,7 @@ public class SaveFile : Il2CppSystem.Object
 	[CachedScanResults(RefRangeStart = 2437879, RefRangeEnd = 2437903, XrefRangeStart = 2437873, XrefRangeEnd = 2437879, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe static bool DirectoryExists(string fileName)
 	{
-		nint arg = default(nint);
-		arg = IL2CPP.ManagedStringToIl2Cpp(fileName);
+		nint arg = IL2CPP.ManagedStringToIl2Cpp(fileName);
 		nint exc = default(nint);
 		nint returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DirectoryExists_Public_Static_Boolean_String_0, 0, (void**)(&arg), ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -334,8 +326,7 @@ public class SaveFile : Il2CppSystem.Object
 	[CachedScanResults(RefRangeStart = 2437909, RefRangeEnd = 2437924, XrefRangeStart = 2437903, XrefRangeEnd = 2437909, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe static void CreateDirectory(string fileName)
 	{
-		nint arg = default(nint);
-		arg = IL2CPP.ManagedStringToIl2Cpp(fileName);
+		nint arg = IL2CPP.ManagedStringToIl2Cpp(fileName);
 		nint exc = default(nint);
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateDirectory_Public_Static_Void_String_0, 0, (void**)(&arg), ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -348,8 +339,7 @@ public class SaveFile : Il2CppSystem.Object
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 2437924, XrefRangeEnd = 2437929, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe static Il2CppStringArray GetDirectories(string path)
 	{
-		nint arg = default(nint);
-		arg = IL2CPP.ManagedStringToIl2Cpp(path);
+		nint arg = IL2CPP.ManagedStringToIl2Cpp(path);
 		nint exc = default(nint);
 		nint returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetDirectories_Public_Static_Il2CppStringArray_String_0, 0, (void**)(&arg), ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -372,8 +362,7 @@ public class SaveFile : Il2CppSystem.Object
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 2437929, XrefRangeEnd = 2437934, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe static Il2CppStringArray GetFiles(string path)
 	{
-		nint arg = default(nint);
-		arg = IL2CPP.ManagedStringToIl2Cpp(path);
+		nint arg = IL2CPP.ManagedStringToIl2Cpp(path);
 		nint exc = default(nint);
 		nint returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetFiles_Public_Static_Il2CppStringArray_String_0, 0, (void**)(&arg), ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -477,8 +466,7 @@ public class SaveFile : Il2CppSystem.Object
 	[CachedScanResults(RefRangeStart = 2437967, RefRangeEnd = 2437971, XrefRangeStart = 2437960, XrefRangeEnd = 2437967, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe static Il2CppStructArray<byte> ReadAllBytes(string fileName)
 	{
-		nint arg = default(nint);
-		arg = IL2CPP.ManagedStringToIl2Cpp(fileName);
+		nint arg = IL2CPP.ManagedStringToIl2Cpp(fileName);
 		nint exc = default(nint);
 		nint returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReadAllBytes_Public_Static_Il2CppStructArray_1_Byte_String_0, 0, (void**)(&arg), ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -501,8 +489,7 @@ public class SaveFile : Il2CppSystem.Object
 	[CachedScanResults(RefRangeStart = 2437977, RefRangeEnd = 2437986, XrefRangeStart = 2437971, XrefRangeEnd = 2437977, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe static string ReadAllText(string fileName)
 	{
-		nint arg = default(nint);
-		arg = IL2CPP.ManagedStringToIl2Cpp(fileName);
+		nint arg = IL2CPP.ManagedStringToIl2Cpp(fileName);
 		nint exc = default(nint);
 		nint src = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReadAllText_Public_Static_String_String_0, 0, (void**)(&arg), ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -518,8 +505,7 @@ public class SaveFile : Il2CppSystem.Object
 	[CachedScanResults(RefRangeStart = 2437991, RefRangeEnd = 2437992, XrefRangeStart = 2437986, XrefRangeEnd = 2437991, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe static Il2CppStringArray ReadAllLines(string fileName)
 	{
-		nint arg = default(nint);
-		arg = IL2CPP.ManagedStringToIl2Cpp(fileName);
+		nint arg = IL2CPP.ManagedStringToIl2Cpp(fileName);
 		nint exc = default(nint);
 		nint returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReadAllLines_Public_Static_Il2CppStringArray_String_0, 0, (void**)(&arg), ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -558,8 +544,7 @@ public class SaveFile : Il2CppSystem.Object
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 2438004, XrefRangeEnd = 2438010, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe static void EnsureDirectoryExists(string filePath)
 	{
-		nint arg = default(nint);
-		arg = IL2CPP.ManagedStringToIl2Cpp(filePath);
+		nint arg = IL2CPP.ManagedStringToIl2Cpp(filePath);
 		nint exc = default(nint);
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EnsureDirectoryExists_Public_Static_Void_String_0, 0, (void**)(&arg), ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -572,8 +557,7 @@ public class SaveFile : Il2CppSystem.Object
 	[CachedScanResults(RefRangeStart = 2438017, RefRangeEnd = 2438020, XrefRangeStart = 2438010, XrefRangeEnd = 2438017, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe static StreamWriter CreateText(string fileName)
 	{
-		nint arg = default(nint);
-		arg = IL2CPP.ManagedStringToIl2Cpp(fileName);
+		nint arg = IL2CPP.ManagedStringToIl2Cpp(fileName);
 		nint exc = default(nint);
 		nint returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateText_Public_Static_StreamWriter_String_0, 0, (void**)(&arg), ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -596,8 +580,7 @@ public class SaveFile : Il2CppSystem.Object
 	[CachedScanResults(RefRangeStart = 2438025, RefRangeEnd = 2438029, XrefRangeStart = 2438020, XrefRangeEnd = 2438025, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe static Il2CppSystem.IO.Stream OpenRead(string fileName)
 	{
-		nint arg = default(nint);
-		arg = IL2CPP.ManagedStringToIl2Cpp(fileName);
+		nint arg = IL2CPP.ManagedStringToIl2Cpp(fileName);
 		nint exc = default(nint);
 		nint returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OpenRead_Public_Static_Stream_String_0, 0, (void**)(&arg), ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
